@@ -6,6 +6,13 @@ using Invector.EventSystems;
 namespace Invector
 {
     /// <summary>
+    /// The damage that one hit deals.
+    /// </summary>
+    public class Damage
+    {
+    }
+
+    /// <summary>
     /// Three points: top, center and bottom.
     /// </summary>
     [System.Serializable]

@@ -4,4 +4,11 @@ namespace Battlehub.Integration
     /// Handler that receives integration arguments.
     /// </summary>
     public delegate void IntegrationHandler(IntegrationArgs args);
+
+    /// <summary>
+    /// Arguments handed to an integration handler.
+    /// </summary>
+    public class IntegrationArgs
+    {
+    }
 }

@@ -10,4 +10,11 @@ namespace Invector.ItemManager
     public delegate void OnSelectSlot(vItemSlot slot);
     public delegate void OnSubmitSlot(vItemSlot slot);
     public delegate void ItemSlotEvent(vItemSlot item);
+
+    /// <summary>
+    /// A slot that shows an item.
+    /// </summary>
+    public class vItemSlot : MonoBehaviour
+    {
+    }
 }
