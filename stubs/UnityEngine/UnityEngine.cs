@@ -68,8 +68,6 @@ namespace UnityEngine
     /// </summary>
     public class MonoBehaviour : Component
     {
-        internal bool started;
-
         internal object Call(string methodName)
         {
             var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
@@ -133,9 +131,9 @@ namespace UnityEngine
             {
                 pending.Clear();
             }
-            var scripts = scene.SelectMany(o => o.components).OfType<MonoBehaviour>().Where(s => !s.started).ToList();
+            var scripts = scene.SelectMany(o => o.components).OfType<MonoBehaviour>().ToList();
             scripts.ForEach(s => s.Call("Awake"));
-            scripts.ForEach(s => { s.started = true; s.Call("Start"); });
+            scripts.ForEach(s => s.Call("Start"));
             for (double elapsed = 0; elapsed < seconds && Time.timeScale > 0; elapsed += Frame)
             {
                 var due = pending.Where(t => t.due <= Time.time).ToList();
