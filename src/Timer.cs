@@ -17,15 +17,15 @@ public class Timer : MonoBehaviour {
 	}
 
 	void timerFunction(){
-		// Seconds drop before display, so 1 minute 5 seconds first shows "1:4".
-		seconds--;
-		timerTxt.text = minutes.ToString () + ":" + seconds.ToString ();
-		// When the seconds reach 0 with minutes left, one minute becomes 60 seconds.
+		// When a tick finds the seconds at 0 with minutes left, one minute becomes 60 seconds.
 		if (seconds == 0 && minutes > 0f) {
 			minutes--;
 			seconds = 60;
 		}
-		if (minutes == 0 && seconds == 0) {
+		// Seconds drop before display, so 1 minute 5 seconds first shows "1:4".
+		seconds--;
+		timerTxt.text = minutes.ToString () + ":" + seconds.ToString ();
+		if (minutes == 0 && seconds <= 0) {
 			GamePlaymanager._instance.levelFail ();
 		}
 	}

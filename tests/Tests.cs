@@ -74,6 +74,21 @@ public class Tests
         Assert.Equal(0f, Time.timeScale);
         Engine.Run(10f);
         Assert.Equal("0:0", timer.timerTxt.text);
+
+        Time.timeScale = 1f;
+        levelFailPanel.SetActive(false);
+        timer.minutes = 1;
+        timer.seconds = 0;
+        Engine.Run(0.5f, game.gameObject, timer.gameObject);
+        Assert.Equal("0:59", timer.timerTxt.text);
+        Engine.Run(60f);
+        Assert.True(levelFailPanel.activeSelf);
+
+        Time.timeScale = 1f;
+        levelFailPanel.SetActive(false);
+        timer.minutes = 0;
+        Engine.Run(0.5f, game.gameObject, timer.gameObject);
+        Assert.True(levelFailPanel.activeSelf);
     }
 
     [Fact]
