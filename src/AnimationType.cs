@@ -1,10 +1,10 @@
 using System;
 
+/// <summary>
+/// Rig kinds an animated character can use.
+/// </summary>
 [Serializable]
 public enum AnimationType
 {
-    /// <summary>
-    /// Rig kinds an animated character can use.
-    /// </summary>
     Humanoid, Generic
 }

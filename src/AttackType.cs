@@ -1,10 +1,10 @@
 using System;
 
+/// <summary>
+/// Whether an attack is made unarmed or with a melee weapon.
+/// </summary>
 [Serializable]
 public enum AttackType
 {
-    /// <summary>
-    /// Whether an attack is made unarmed or with a melee weapon.
-    /// </summary>
     Unarmed, MeleeWeapon
 }

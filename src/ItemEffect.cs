@@ -1,11 +1,11 @@
 using System;
 using UnityEngine;
 
+/// <summary>
+/// Visual effects an item can show.
+/// </summary>
 [Serializable]
 public enum ItemEffect
 {
-    /// <summary>
-    /// Visual effects an item can show.
-    /// </summary>
     Pulsing, Fade, None
 }

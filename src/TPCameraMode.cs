@@ -1,10 +1,10 @@
 using System;
 
+/// <summary>
+/// How the third-person camera follows its target.
+/// </summary>
 [Serializable]
 public enum TPCameraMode
 {
-    /// <summary>
-    /// How the third-person camera follows its target.
-    /// </summary>
     FreeDirectional, FixedAngle, FixedPoint
 }

@@ -1,12 +1,12 @@
 using UnityEngine;
 namespace Invector.CharacterController
 {
+    /// <summary>
+    /// Kinds of input device a player can use.
+    /// </summary>
     [HideInInspector]
     public enum InputDevice
     {
-        /// <summary>
-        /// Kinds of input device a player can use.
-        /// </summary>
         MouseKeyboard, Joystick, Mobile
     }
 }

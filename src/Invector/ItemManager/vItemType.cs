@@ -2,12 +2,12 @@ using System;
 using UnityEngine;
 namespace Invector.ItemManager
 {
+    /// <summary>
+    /// Kinds of items an inventory can hold.
+    /// </summary>
     [Serializable]
     public enum vItemType
     {
-        /// <summary>
-        /// Kinds of items an inventory can hold.
-        /// </summary>
         Consumable, MeleeWeapon, Shooter
     }
 }
