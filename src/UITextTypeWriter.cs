@@ -10,12 +10,12 @@ public class UITextTypeWriter : MonoBehaviour {
 	private string story;
 
 	void Start () {
-		assigCurrentLevelText ();
+		assignCurrentLevelText ();
 	}
 	/// <summary>
 	/// The briefing is picked from the "levelno" PlayerPrefs value.
 	/// </summary>
-	private void assigCurrentLevelText(){
+	private void assignCurrentLevelText(){
 	   txt = GetComponent<Text> ();
 		// A level outside 1 to 10 matches no case, so the text set on the component is typed
 		// instead.
